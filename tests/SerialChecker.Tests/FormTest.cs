@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using SerialChecker;
@@ -17,7 +19,6 @@ namespace SerialChecker.Tests
     public abstract class FormTest : IDisposable
     {
         readonly string prev_dir = Directory.GetCurrentDirectory();
-        readonly SynchronizationContext prev_context = SynchronizationContext.Current;
         readonly List<Form> forms = new List<Form>();
         protected readonly string work_dir = Path.Combine(Path.GetTempPath(), "serialchecker_" + Guid.NewGuid().ToString("N"));
 
@@ -25,8 +26,58 @@ namespace SerialChecker.Tests
         {
             Directory.CreateDirectory(work_dir);
             Directory.SetCurrentDirectory(work_dir);
-            //Application.Run と同じく UI スレッドへ戻す同期コンテキストを置く
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+
+        //Mono の WindowsFormsSynchronizationContext は最初に作ったスレッドへ戻すので、UI スレッドは全テストで一つ
+        static readonly BlockingCollection<Action> ui_work = StartUiThread();
+
+        static BlockingCollection<Action> StartUiThread()
+        {
+            BlockingCollection<Action> work = new BlockingCollection<Action>();
+            Thread thread = new Thread(() =>
+            {
+                //Application.Run と同じく同期コンテキストを置く
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                foreach (Action action in work.GetConsumingEnumerable())
+                {
+                    action();
+                }
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            return work;
+        }
+
+        //テストを UI スレッドで動かし、終わったらフォームを閉じる
+        protected void Run(Action body)
+        {
+            Exception error = null;
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            ui_work.Add(() =>
+            {
+                try
+                {
+                    try
+                    {
+                        body();
+                    }
+                    finally
+                    {
+                        CloseForms();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                done.Set();
+            });
+            done.Wait();
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
         }
 
         //Program と同じくフォームを作って表示する (Load が走る)
@@ -55,13 +106,16 @@ namespace SerialChecker.Tests
             }
         }
 
-        public virtual void Dispose()
+        protected virtual void CloseForms()
         {
             foreach (Form form in forms)
             {
                 form.Dispose();
             }
-            SynchronizationContext.SetSynchronizationContext(prev_context);
+        }
+
+        public virtual void Dispose()
+        {
             Directory.SetCurrentDirectory(prev_dir);
             Directory.Delete(work_dir, true);
         }
