@@ -248,6 +248,7 @@ namespace SerialChecker
                 }
                 catch (Exception ex)
                 {
+                    serial.DataReceived -= SerialPort_DataReceived;                                 //受信イベント登録解除
                     MessageBox.Show(ex.Message, "シリアル設定エラー");
                     return;
                 }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -52,7 +53,7 @@ namespace SerialChecker.Tests
         string AnswerMessageBox(DialogResult answer, Action action)
         {
             string caption = null;
-            Timer timer = new Timer();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 50;
             timer.Tick += (sender, e) =>
             {
@@ -244,6 +245,26 @@ namespace SerialChecker.Tests
                 Assert.Empty(device.Read(1, 300));
                 Application.DoEvents();
                 Assert.Empty(Rows);
+            });
+        }
+
+        [Fact]
+        public void A_failed_connect_leaves_no_extra_receive_handler()
+        {
+            WithForm(() =>
+            {
+                device.Stop();
+                Assert.Equal("シリアル設定エラー", AnswerMessageBox(DialogResult.OK, () => Get<Button>(form, "button_Connect").PerformClick()));
+                device.Start();
+                Connect();
+
+                device.Write(Encoding.ASCII.GetBytes("hi"));
+
+                WaitFor(() => Rows.Count > 0);
+                Thread.Sleep(100);
+                Application.DoEvents();
+                Assert.Single(Rows);
+                Assert.Equal("68 69 ", Rows[0].SubItems[3].Text);
             });
         }
 
