@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
-using SerialChecker;
 using Xunit;
 
 // フォームは一度に一つだけ
@@ -20,7 +19,7 @@ namespace SerialChecker.Tests
     {
         readonly string prev_dir = Directory.GetCurrentDirectory();
         readonly List<Form> forms = new List<Form>();
-        protected readonly string work_dir = Path.Combine(Path.GetTempPath(), "serialchecker_" + Guid.NewGuid().ToString("N"));
+        readonly string work_dir = Path.Combine(Path.GetTempPath(), "serialchecker_" + Guid.NewGuid().ToString("N"));
 
         protected FormTest()
         {

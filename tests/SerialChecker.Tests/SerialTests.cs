@@ -21,6 +21,7 @@ namespace SerialChecker.Tests
                 form = Open();
                 ComboBox port_name = Get<ComboBox>(form, "comboBox_PortName");
                 port_name.SelectedIndex = port_name.Items.IndexOf(device.port_name);
+                Get<TextBox>(form, "textBox_WriteTimeout").Text = "1000";                          //送信確認を出さない
                 body();
             });
         }
@@ -33,7 +34,6 @@ namespace SerialChecker.Tests
 
         void Connect()
         {
-            Get<TextBox>(form, "textBox_WriteTimeout").Text = "1000";
             Get<Button>(form, "button_Connect").PerformClick();
             WaitFor(() => Get<CheckBox>(form, "checkBox_IsOpen").Checked);
         }
@@ -232,12 +232,8 @@ namespace SerialChecker.Tests
         {
             WithForm(() =>
             {
-                Connect();
-                Get<Button>(form, "button_Connect").PerformClick();
-                WaitFor(() => Get<CheckBox>(form, "checkBox_IsOpen").Checked == false);
                 Get<TextBox>(form, "textBox_WriteTimeout").Text = "-1";
-                Get<Button>(form, "button_Connect").PerformClick();
-                WaitFor(() => Get<CheckBox>(form, "checkBox_IsOpen").Checked);
+                Connect();
 
                 string caption = AnswerMessageBox(DialogResult.Cancel, () => Send("A"));
 
