@@ -1,32 +1,38 @@
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
 namespace SerialChecker.Tests
 {
-    //シリアルポートなしでできる仕事
+    //接続せずにできる仕事
     public class JobTests : FormTest
     {
         [Fact]
-        public void Start_without_config_shows_the_defaults()
+        public void Start_lists_the_ports_and_without_config_shows_the_defaults()
         {
-            Run(() =>
+            using (Device device = new Device())
             {
-                Form_SrialChecker form = Open();
+                Run(() =>
+                {
+                    Form_SrialChecker form = Open();
 
-                Assert.Equal("9600", Get<ComboBox>(form, "comboBox_BaudRate").Text);
-                Assert.Equal("8", Get<ComboBox>(form, "comboBox_DataBits").Text);
-                Assert.Equal("One", Get<ComboBox>(form, "comboBox_StopBits").Text);
-                Assert.Equal("None", Get<ComboBox>(form, "comboBox_Handshake").Text);
-                Assert.Equal("None", Get<ComboBox>(form, "comboBox_Parity").Text);
-                Assert.Equal("4096", Get<TextBox>(form, "textBox_ReadBufferSize").Text);
-                Assert.Equal("-1", Get<TextBox>(form, "textBox_ReadTimeout").Text);
-                Assert.Equal("2048", Get<TextBox>(form, "textBox_WriteBufferSize").Text);
-                Assert.Equal("-1", Get<TextBox>(form, "textBox_WriteTimeout").Text);
-                Assert.Equal("3F", Get<TextBox>(form, "textBox_ParityReplace").Text);
-                Assert.Equal("1", Get<TextBox>(form, "textBox_ReceivedBytesThreshold").Text);
-            });
+                    Assert.Contains(device.port_name, Get<ComboBox>(form, "comboBox_PortName").Items.Cast<string>());
+                    Assert.Equal(0, Get<ComboBox>(form, "comboBox_PortName").SelectedIndex);
+                    Assert.Equal("9600", Get<ComboBox>(form, "comboBox_BaudRate").Text);
+                    Assert.Equal("8", Get<ComboBox>(form, "comboBox_DataBits").Text);
+                    Assert.Equal("One", Get<ComboBox>(form, "comboBox_StopBits").Text);
+                    Assert.Equal("None", Get<ComboBox>(form, "comboBox_Handshake").Text);
+                    Assert.Equal("None", Get<ComboBox>(form, "comboBox_Parity").Text);
+                    Assert.Equal("4096", Get<TextBox>(form, "textBox_ReadBufferSize").Text);
+                    Assert.Equal("-1", Get<TextBox>(form, "textBox_ReadTimeout").Text);
+                    Assert.Equal("2048", Get<TextBox>(form, "textBox_WriteBufferSize").Text);
+                    Assert.Equal("-1", Get<TextBox>(form, "textBox_WriteTimeout").Text);
+                    Assert.Equal("3F", Get<TextBox>(form, "textBox_ParityReplace").Text);
+                    Assert.Equal("1", Get<TextBox>(form, "textBox_ReceivedBytesThreshold").Text);
+                });
+            }
         }
 
         [Fact]
