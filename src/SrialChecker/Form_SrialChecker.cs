@@ -67,7 +67,6 @@ namespace SerialChecker
                 //失敗したらデフォルト設定にしとく
                 try
                 {
-                    comboBox_PortName.SelectedIndex = 0;        //システムで取得したポートの先頭が選択される
                     comboBox_BaudRate.SelectedIndex = 1;        //9600bps
                     comboBox_DataBits.SelectedIndex = 3;        //8bit
                     comboBox_StopBits.SelectedIndex = 1;        //One(1bit)
@@ -79,6 +78,7 @@ namespace SerialChecker
                     textBox_WriteTimeout.Text = "-1";
                     textBox_ParityReplace.Text = "3F";
                     textBox_ReceivedBytesThreshold.Text = "1";
+                    comboBox_PortName.SelectedIndex = 0;        //システムで取得したポートの先頭が選択される
                 }
                 catch (Exception)
                 {

@@ -36,6 +36,19 @@ namespace SerialChecker.Tests
         }
 
         [Fact]
+        public void Start_without_any_port_still_shows_the_defaults()
+        {
+            Run(() =>
+            {
+                Form_SrialChecker form = Open();
+
+                Assert.Equal("9600", Get<ComboBox>(form, "comboBox_BaudRate").Text);
+                Assert.Equal("None", Get<ComboBox>(form, "comboBox_Parity").Text);
+                Assert.Equal("1", Get<TextBox>(form, "textBox_ReceivedBytesThreshold").Text);
+            });
+        }
+
+        [Fact]
         public void SaveConfig_is_restored_by_the_next_start()
         {
             Run(() =>
