@@ -547,7 +547,7 @@ namespace SerialChecker
         private void RenewStatus()
         {
             //シリアルポート設定コントロール
-            comboBox_PortName.SelectedIndex = comboBox_PortName.FindString(serial.PortName);
+            comboBox_PortName.SelectedIndex = comboBox_PortName.FindStringExact(serial.PortName);
             comboBox_BaudRate.SelectedIndex = comboBox_BaudRate.FindString(serial.BaudRate.ToString());
             comboBox_DataBits.SelectedIndex = comboBox_DataBits.FindString(serial.DataBits.ToString());
             comboBox_StopBits.SelectedIndex = comboBox_StopBits.FindString(serial.StopBits.ToString());

@@ -79,6 +79,10 @@ namespace SerialChecker.Tests
         {
             WithForm(() =>
             {
+                //先に並ぶポート名が選んだポート名で始まっていても、選んだポートのままであること (COM10 と COM1)
+                ComboBox port_name = Get<ComboBox>(form, "comboBox_PortName");
+                port_name.Items.Insert(0, device.port_name + "0");
+                port_name.SelectedItem = device.port_name;
                 Get<ComboBox>(form, "comboBox_BaudRate").SelectedIndex = 5;
                 Get<ComboBox>(form, "comboBox_StopBits").SelectedIndex = 3;
                 Get<ComboBox>(form, "comboBox_Parity").SelectedIndex = 0;
@@ -93,6 +97,7 @@ namespace SerialChecker.Tests
                 Assert.Equal("Even", Serial("Parity").ToString());
                 Assert.Equal(1024, Serial("ReadBufferSize"));
                 Assert.Equal(1000, Serial("WriteTimeout"));
+                Assert.Equal(device.port_name, port_name.Text);
                 Assert.False(Get<ComboBox>(form, "comboBox_BaudRate").Enabled);
                 Assert.False(Get<TextBox>(form, "textBox_ReadBufferSize").Enabled);
                 Assert.True(Get<Button>(form, "button_Send").Enabled);
