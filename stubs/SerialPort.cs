@@ -16,7 +16,10 @@ namespace System.IO.Ports
 
         const int O_RDWR = 2;
         const int O_NOCTTY = 0x100;
+        const int O_NONBLOCK = 0x800;
+        const int EAGAIN = 11;
         const short POLLIN = 1;
+        const short POLLOUT = 4;
         const int TIOCSBRK = 0x5427;
         const int TIOCCBRK = 0x5428;
 
@@ -171,7 +174,7 @@ namespace System.IO.Ports
 
         public void Open()
         {
-            fd = open(PortName, O_RDWR | O_NOCTTY);
+            fd = open(PortName, O_RDWR | O_NOCTTY | O_NONBLOCK);
             if (fd < 0)
             {
                 throw LastError();
@@ -212,12 +215,23 @@ namespace System.IO.Ports
 
         public void Write(byte[] buffer, int offset, int count)
         {
+            int start = Environment.TickCount;
             GCHandle pin = GCHandle.Alloc(buffer, GCHandleType.Pinned);
             try
             {
                 while (count > 0)
                 {
                     int written = (int)write(fd, pin.AddrOfPinnedObject() + offset, (IntPtr)count);
+                    if (written < 0 && Marshal.GetLastWin32Error() == EAGAIN)
+                    {
+                        //デバイスが受け取らない間は書けるのを待ち、WriteTimeout を過ぎたらタイムアウト
+                        if (WriteTimeout != InfiniteTimeout && Environment.TickCount - start >= WriteTimeout)
+                        {
+                            throw new TimeoutException("The write timed out.");
+                        }
+                        poll(new PollFd[] { new PollFd { fd = fd, events = POLLOUT } }, (IntPtr)1, 50);
+                        continue;
+                    }
                     if (written < 0)
                     {
                         throw LastError();

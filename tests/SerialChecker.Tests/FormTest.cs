@@ -72,7 +72,7 @@ namespace SerialChecker.Tests
                 }
                 done.Set();
             });
-            done.Wait();
+            Assert.True(done.Wait(60000), "the UI thread did not come back");
             if (error != null)
             {
                 ExceptionDispatchInfo.Capture(error).Throw();

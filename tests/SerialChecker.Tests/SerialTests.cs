@@ -49,10 +49,12 @@ namespace SerialChecker.Tests
             get { return Get<ListView>(form, "listView_DataList").Items; }
         }
 
+        string caption;
+
         //次に出るメッセージボックスを answer で閉じ、そのタイトルを返す
         string AnswerMessageBox(DialogResult answer, Action action)
         {
-            string caption = null;
+            caption = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 50;
             timer.Tick += (sender, e) =>
@@ -126,6 +128,25 @@ namespace SerialChecker.Tests
                 WaitFor(() => Rows.Count == 1);
                 Assert.Equal("送信", Rows[0].SubItems[2].Text);
                 Assert.Equal("41 42 0D 0A ", Rows[0].SubItems[3].Text);
+            });
+        }
+
+        [Fact]
+        public void Send_to_a_device_that_reads_nothing_ends_in_the_send_error_after_WriteTimeout()
+        {
+            WithForm(() =>
+            {
+                Connect();
+                Get<TextBox>(form, "textBox_Send").Text = new string('A', 500);
+
+                //機器側の受け口が埋まるまで送る
+                Assert.Equal("送信エラー", AnswerMessageBox(DialogResult.OK, () =>
+                {
+                    for (int i = 0; i < 200 && caption == null; i++)
+                    {
+                        Get<Button>(form, "button_Send").PerformClick();
+                    }
+                }));
             });
         }
 
