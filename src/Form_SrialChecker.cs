@@ -294,7 +294,7 @@ namespace SerialChecker
                             }
                             else
                             {
-                                write_data_all[write_byte_count] = (byte)textBox_Send.Text[i];
+                                write_data_all[write_byte_count] = (byte)send_string[i];
                                 write_byte_count++;
                             }
                         }
@@ -327,7 +327,7 @@ namespace SerialChecker
                     //---------------------------------
                     DataList data = new DataList();
                     data.type = 1;
-                    data.bin = (byte[])write_data.Clone();
+                    data.bin = write_data;
                     lock (file_access_object)
                     {
                         data_list.Add(data);
@@ -366,7 +366,6 @@ namespace SerialChecker
         //データ受信割り込み
         private void SerialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-            SerialPort serial = (System.IO.Ports.SerialPort)sender;
             byte[] read_data = new byte[serial.BytesToRead];
             serial.Read(read_data, 0, read_data.Length);
 
@@ -375,7 +374,7 @@ namespace SerialChecker
             //---------------------------------
             DataList data = new DataList();
             data.type = 0;
-            data.bin = (byte[])read_data.Clone();
+            data.bin = read_data;
             lock (file_access_object)
             {
                 data_list.Add(data);
@@ -385,8 +384,6 @@ namespace SerialChecker
         //バックグラウンドワーカースレッド内でのイベント
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            BackgroundWorker backgroundWorker = (BackgroundWorker)sender;
-
             while (backgroundWorker.CancellationPending == false)
             {
                 Thread.Sleep(1);
