@@ -8,22 +8,22 @@ namespace ClassXml
         //読む
     　　public static void Load<T>(string filename, ref T setting)
         {
-            XmlSerializer serializer1 = new XmlSerializer(typeof(T));
+            XmlSerializer serializer = new XmlSerializer(typeof(T));
 
             using (FileStream fs = new FileStream(filename, FileMode.Open))
             {
-                setting = (T)serializer1.Deserialize(fs);
+                setting = (T)serializer.Deserialize(fs);
             }
         }
 
         //書く
     　　public static void Save<T>(string filename, T setting)
         {
-            XmlSerializer serializer1 = new XmlSerializer(typeof(T));
+            XmlSerializer serializer = new XmlSerializer(typeof(T));
 
             using (FileStream fs = new FileStream(filename, FileMode.Create))
             {
-                serializer1.Serialize(fs, setting);
+                serializer.Serialize(fs, setting);
             }
         }
     }
