@@ -224,26 +224,26 @@ namespace SerialChecker
                     listView_DataList.Items.Clear();
                     listView_DataList.Columns.Clear();
                     list_count = 0;                                                                 //受信リストカウント
-                    ColumnHeader header0 = new ColumnHeader();
-                    header0.Text = "No.";
-                    header0.ImageKey = "No.";
-                    header0.Width = 40;
-                    listView_DataList.Columns.Add(header0);
-                    ColumnHeader header = new ColumnHeader();
-                    header.Text = "時刻";
-                    header.ImageKey = "時刻";
-                    header.Width = 60;
-                    listView_DataList.Columns.Add(header);
-                    ColumnHeader header1 = new ColumnHeader();
-                    header1.Text = "送受信";
-                    header1.ImageKey = "送受信";
-                    header1.Width = 50;
-                    listView_DataList.Columns.Add(header1);
-                    ColumnHeader header2 = new ColumnHeader();
-                    header2.Text = "データ";
-                    header2.ImageKey = "データ";
-                    header2.Width = listView_DataList.Width - 171;
-                    listView_DataList.Columns.Add(header2);
+                    ColumnHeader header_no = new ColumnHeader();
+                    header_no.Text = "No.";
+                    header_no.ImageKey = "No.";
+                    header_no.Width = 40;
+                    listView_DataList.Columns.Add(header_no);
+                    ColumnHeader header_time = new ColumnHeader();
+                    header_time.Text = "時刻";
+                    header_time.ImageKey = "時刻";
+                    header_time.Width = 60;
+                    listView_DataList.Columns.Add(header_time);
+                    ColumnHeader header_type = new ColumnHeader();
+                    header_type.Text = "送受信";
+                    header_type.ImageKey = "送受信";
+                    header_type.Width = 50;
+                    listView_DataList.Columns.Add(header_type);
+                    ColumnHeader header_data = new ColumnHeader();
+                    header_data.Text = "データ";
+                    header_data.ImageKey = "データ";
+                    header_data.Width = listView_DataList.Width - 171;
+                    listView_DataList.Columns.Add(header_data);
                     serial.Open();                                                                  //ポートオープン
                 }
                 catch (Exception ex)
@@ -282,7 +282,7 @@ namespace SerialChecker
                     //---------------------------------
                     string send_string = textBox_Send.Text;
                     bool bin_flag = false;
-                    string byte2 = "";
+                    string hex_digits = "";
                     int write_byte_count = 0;
                     for (int i = 0; i < send_string.Length; i++)
                     {
@@ -302,12 +302,12 @@ namespace SerialChecker
                         {
                             if (Char.IsLetterOrDigit(send_string[i]) == true)
                             {
-                                byte2 = byte2 + send_string[i];
-                                if (byte2.Length >= 2)
+                                hex_digits = hex_digits + send_string[i];
+                                if (hex_digits.Length >= 2)
                                 {
-                                    write_data_all[write_byte_count] = Convert.ToByte(byte2, 16);
+                                    write_data_all[write_byte_count] = Convert.ToByte(hex_digits, 16);
                                     write_byte_count++;
-                                    byte2 = "";
+                                    hex_digits = "";
                                 }
                             }
                             if (send_string[i] == '>')
@@ -460,8 +460,6 @@ namespace SerialChecker
             toolTip.SetToolTip(textBox_ParityReplace, "パリティエラーの発生時に、データストリーム内の無効なバイトを置き換えるバイトを取得または設定します。");
             toolTip.SetToolTip(label_ReceivedBytesThreshold, "DataReceived イベントが発生する前の、内部入力バッファーのバイト数を取得または設定します。");
             toolTip.SetToolTip(textBox_ReceivedBytesThreshold, "DataReceived イベントが発生する前の、内部入力バッファーのバイト数を取得または設定します。");
-            toolTip.SetToolTip(label_ParityReplace, "パリティエラーの発生時に、データストリーム内の無効なバイトを置き換えるバイトを取得または設定します。");
-            toolTip.SetToolTip(textBox_ParityReplace, "パリティエラーの発生時に、データストリーム内の無効なバイトを置き換えるバイトを取得または設定します。");
 
             toolTip.SetToolTip(label_ByteToRead, "受信バッファー内のデータのバイト数を取得します。");
             toolTip.SetToolTip(textBox_ByteToRead, "受信バッファー内のデータのバイト数を取得します。");
